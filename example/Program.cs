@@ -47,7 +47,7 @@ namespace udssvwudss_.Example
 				callOut.InitializeControls_End(ref items);
 				bGoOn = callOut.Constructor_After_InitializeControls(ref items) && callOut.Constructor_End(ref items);
 			}
-			Console.WriteLine("set-up: " + bGoOn);
+			Console.WriteLine("set-up " + args[0] + ": " + bGoOn);
 			if (!bGoOn)
 			{
 				return 1;

@@ -24,11 +24,19 @@ namespace udssvwudss_.Tests
 		private Hashtable table = new Hashtable { { "ILBOCode", "udss" } };
 		private readonly Dictionary<string, object> givenItems;
 		private readonly Hashtable givenTable;
+		private ISessionManager manager = new SessionManager();
+		private IMessage message;
+		private IScreenObjectLauncher launcher;
+		private IDataBroker broker;
+		private readonly AsyncCallback callback = delegate { };
+		private readonly VWRequestState state = new VWRequestState();
+		private IAsyncResult result = Task.FromResult(true);
 
 		public ScreenTests()
 		{
 			givenItems = items;
 			givenTable = table;
+			message = manager.GetMessageObject();
 		}
 
 		private void AssertItemsKept()
@@ -51,7 +59,6 @@ namespace udssvwudss_.Tests
 		{
 			object screen = Host.CreateScreen(sScreen);
 			IIlboCallOut callOut = (IIlboCallOut)screen;
-			ISessionManager manager = new SessionManager();
 			ISessionManager givenManager = manager;
 			IContext context = (IContext)screen;
 			callOut.AddViewInfo_Start(ref items);
@@ -174,10 +181,6 @@ namespace udssvwudss_.Tests
 			IILBO ilbo = (IILBO)screen;
 			IIlboCallOut callOut = (IIlboCallOut)screen;
 			IContext context = (IContext)screen;
-			ISessionManager manager = new SessionManager();
-			IMessage message = manager.GetMessageObject();
-			IScreenObjectLauncher launcher = null;
-			IDataBroker broker = null;
 			string sServiceName = "click";
 			bool bServiceResult = false;
 			Assert.True(callOut.PreProcess1_Start(ref items) && callOut.PreProcess1_Start(ref table) && ilbo.PreProcess1() && callOut.PreProcess1_End(ref items) && callOut.PreProcess1_End(ref table));
@@ -207,13 +210,6 @@ namespace udssvwudss_.Tests
 			object screen = Host.CreateScreen(sScreen);
 			IIlboCallOut callOut = (IIlboCallOut)screen;
 			IContext context = (IContext)screen;
-			ISessionManager manager = new SessionManager();
-			IMessage message = manager.GetMessageObject();
-			IScreenObjectLauncher launcher = null;
-			IDataBroker broker = null;
-			AsyncCallback callback = delegate { };
-			VWRequestState state = new VWRequestState();
-			IAsyncResult result = Task.FromResult(true);
 			bool bServiceResult = false;
 			Assert.True(callOut.BeginPerformTask_Start(callback, state, ref items));
 			Assert.True(callOut.BeginPerformTask_After_Context(callback, state, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
@@ -256,11 +252,7 @@ namespace udssvwudss_.Tests
 		{
 			object screen = Host.CreateScreen(sScreen);
 			IIlboCallOut callOut = (IIlboCallOut)screen;
-			ISessionManager manager = new SessionManager();
 			IContext context = (IContext)screen;
-			AsyncCallback callback = delegate { };
-			VWRequestState state = new VWRequestState();
-			IAsyncResult result = Task.FromResult(true);
 			Exception given = new InvalidOperationException("failed");
 			Exception ex = given;
 			string sText = "text";
