@@ -302,17 +302,15 @@ namespace udssvwudss_.Tests
 		[Theory, MemberData(nameof(Screens))]
 		public void FillMessageObject_AddsOneAlertToTheSessionsMessageObject(string sScreen)
 		{
-			SessionManager manager = new SessionManager();
 			Host.OpenSession()["SessionManager"] = manager;
 			FillMessageObject(sScreen, "ep_ui_prf : PreProcess1()", "ILBO0011", "failed");
-			string[] alert = Assert.Single(((MessageObject)manager.GetMessageObject()).AlertMessages);
+			string[] alert = Assert.Single(((MessageObject)message).AlertMessages);
 			Assert.Equal(new[] { "ILBO0011", "failed", "ep_ui_prf : PreProcess1()", "", "5" }, alert);
 		}
 
 		[Theory, MemberData(nameof(Screens))]
 		public void FillMessageObject_WithoutSessionManagerDropsTheMessageQuietly(string sScreen)
 		{
-			SessionManager manager = new SessionManager();
 			Host.OpenSession()["SessionManager"] = manager;
 			HttpContext.Current = null;
 			FillMessageObject(sScreen, "no HTTP context", "ILBO0011", "failed");
@@ -320,7 +318,7 @@ namespace udssvwudss_.Tests
 			FillMessageObject(sScreen, "no session", "ILBO0011", "failed");
 			Host.OpenSession();
 			FillMessageObject(sScreen, "no SessionManager", "ILBO0011", "failed");
-			Assert.Empty(((MessageObject)manager.GetMessageObject()).AlertMessages);
+			Assert.Empty(((MessageObject)message).AlertMessages);
 		}
 	}
 }
