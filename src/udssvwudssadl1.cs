@@ -1896,9 +1896,7 @@ namespace udssvwudss_
             catch (Exception e)
             {
 
-                // The message text and code here name PreProcess1 and ILBO0011, not PreProcess2,
-                // so the session message for this stage carries those values.
-                FillMessageObject("udssvwudssadl1 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("udssvwudssadl1 : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1916,7 +1914,7 @@ namespace udssvwudss_
 		        		}
 		        		catch(Exception e)
 		        		{
-							FillMessageObject("udssvwudssadl1 : PreProcess1()", "ILBO0011",  e.Message);
+							FillMessageObject("udssvwudssadl1 : PreProcess2()", "ILBO0012",  e.Message);
 							throw new Exception(e.Message, e);
 		        		}
         }
@@ -2033,8 +2031,7 @@ namespace udssvwudss_
             catch(Exception e)
             {
 
-				// The message text and code here name PreProcess1 and ILBO0011, not PreProcess3.
-				FillMessageObject("udssvwudssadl1 : PreProcess1()", "ILBO0011",  e.Message);
+				FillMessageObject("udssvwudssadl1 : PreProcess3()", "ILBO0013",  e.Message);
 				throw new Exception(e.Message, e);
             }
 		}
@@ -2050,7 +2047,7 @@ namespace udssvwudss_
 		        		}
 		        		catch(Exception e)
 		        		{
-							FillMessageObject("udssvwudssadl1 : PreProcess1()", "ILBO0011",  e.Message);
+							FillMessageObject("udssvwudssadl1 : PreProcess3()", "ILBO0013",  e.Message);
 							throw new Exception(e.Message, e);
 		        		}
         }

@@ -1461,11 +1461,6 @@ namespace udssvwudss_
                 throw new Exception(ex.Message, ex);
             }
         }
-        /// <summary>
-        /// The failure message here uses the label "PreProcess1()" and code ILBO0011, not the
-        /// PreProcess2 values used by its neighbours. Anyone searching messages by code should take
-        /// this into account.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1475,7 +1470,7 @@ namespace udssvwudss_
             }
             catch (Exception ex)
             {
-                FillMessageObject("udssvwudssadl3 : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("udssvwudssadl3 : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1488,7 +1483,7 @@ namespace udssvwudss_
             }
             catch (Exception ex)
             {
-                FillMessageObject("udssvwudssadl3 : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("udssvwudssadl3 : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1572,10 +1567,6 @@ namespace udssvwudss_
                 throw new Exception(ex.Message, ex);
             }
         }
-        /// <summary>
-        /// The failure message here also uses "PreProcess1()" and ILBO0011, not the PreProcess3
-        /// values.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1585,7 +1576,7 @@ namespace udssvwudss_
             }
             catch (Exception ex)
             {
-                FillMessageObject("udssvwudssadl3 : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("udssvwudssadl3 : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1598,7 +1589,7 @@ namespace udssvwudss_
             }
             catch (Exception ex)
             {
-                FillMessageObject("udssvwudssadl3 : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("udssvwudssadl3 : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

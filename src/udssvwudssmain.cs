@@ -1767,9 +1767,6 @@ namespace udssvwudss_
 		
 			#region PreProcess2_After_ExecuteService_Block
 		
-		/// <summary>
-		/// Failures here are logged under the "PreProcess1()" label and "ILBO0011".
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref  Dictionary<string, object > htContextItems)
 		{
 			try
@@ -1780,7 +1777,7 @@ namespace udssvwudss_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("udssvwudssmain : PreProcess1()","ILBO0011",exx.Message);
+				FillMessageObject("udssvwudssmain : PreProcess2()","ILBO0012",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1795,7 +1792,7 @@ namespace udssvwudss_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("udssvwudssmain : PreProcess1()","ILBO0011",exx.Message);
+				FillMessageObject("udssvwudssmain : PreProcess2()","ILBO0012",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1912,9 +1909,6 @@ namespace udssvwudss_
 		
 			#region PreProcess3_After_ExecuteService_Block
 		
-		/// <summary>
-		/// Failures here are logged under the "PreProcess1()" label and "ILBO0011".
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref  Dictionary<string, object > htContextItems)
 		{
 			try
@@ -1925,7 +1919,7 @@ namespace udssvwudss_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("udssvwudssmain : PreProcess1()","ILBO0011",exx.Message);
+				FillMessageObject("udssvwudssmain : PreProcess3()","ILBO0013",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1940,7 +1934,7 @@ namespace udssvwudss_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("udssvwudssmain : PreProcess1()","ILBO0011",exx.Message);
+				FillMessageObject("udssvwudssmain : PreProcess3()","ILBO0013",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
