@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;              // VSTS_PBI:152695 - Include namespace for Dictionary
+using System.Collections.Generic;
 using System.Xml;
 using System.Web.UI.WebControls;
 using Ramco.VW.RT.Web.Core;
@@ -299,7 +299,6 @@ namespace udssvwudss_
 				throw new Exception(ex.Message, ex);
 			}
 		}
-        // VSTS_PBI:152695 - Start: Incorporated the method for framework
         #region ILBO methods
         public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
         {
@@ -2015,7 +2014,6 @@ namespace udssvwudss_
             }
         }
         #endregion
-        // VSTS_PBI:152695 - End
 		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
 		{	
 			
