@@ -2628,8 +2628,8 @@ namespace udssvwudss_
                 // The session manager is read from the current HTTP session under the key
                 // "SessionManager". It is only reachable while a request with a session is in
                 // progress.
-                ISessionManager Rcntext = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage msg = Rcntext.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage msg = ISManager.GetMessageObject();
                 // The method text goes in as the message source and the ILBO code as the message
                 // number, both always at level "5". The empty string fills the argument position
                 // between them.
